@@ -188,8 +188,7 @@ namespace woradddc_
             try
             {
                 // An empty URL means this hook supplies no display page for the tab.
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception oException)
             {
@@ -1046,8 +1045,7 @@ namespace woradddc_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception oException)
             {
@@ -1060,8 +1058,7 @@ namespace woradddc_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception oException)
             {
@@ -1073,8 +1070,7 @@ namespace woradddc_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception oException)
             {
