@@ -1051,7 +1051,7 @@ namespace woradddc_
             {
                 FillMessageObject("woradddcmain : GetDisplayURL(sTabName = " + @"""" + sTabName + @"""" + ")", "ILBO0018", oException.Message);
                 throw new Exception(oException.Message, oException);
-            };
+            }
         }
 
         public String GetDisplayURL_End(ref String sTabName)
@@ -1064,7 +1064,7 @@ namespace woradddc_
             {
                 FillMessageObject("woradddcmain : GetDisplayURL(sTabName = " + @"""" + sTabName + @"""" + ")", "ILBO0018", oException.Message);
                 throw new Exception(oException.Message, oException);
-            };
+            }
         }
         public String GetDisplayURL_ErrHdlr(ref String sTabName, ref  Exception ex)
         {
@@ -1076,7 +1076,7 @@ namespace woradddc_
             {
                 FillMessageObject("woradddcmain : GetDisplayURL(sTabName = " + @"""" + sTabName + @"""" + ")", "ILBO0018", oException.Message);
                 throw new Exception(oException.Message, oException);
-            };
+            }
         }
         /// <summary>
         /// The service name is passed by reference, so changing it here changes the service that is
@@ -1093,7 +1093,7 @@ namespace woradddc_
             {
                 FillMessageObject("woradddcmain : ExecuteService(sServiceName = " + @"""" + sServiceName + @"""" + ")", "ILBO0019", oException.Message);
                 throw new Exception(oException.Message, oException);
-            };
+            }
         }
  public bool ExecuteService_End(ref string sServiceName)
         {
@@ -1105,7 +1105,7 @@ namespace woradddc_
             {
                 FillMessageObject("woradddcmain : ExecuteService(sServiceName = " + @"""" + sServiceName + @"""" + ")", "ILBO0019", oException.Message);
                 throw new Exception(oException.Message, oException);
-            };
+            }
         }
         /// <summary>
         /// Receives the service exception by reference. True is the default result.
@@ -1121,7 +1121,7 @@ namespace woradddc_
             {
                 FillMessageObject("woradddcmain : ExecuteService(sServiceName = " + @"""" + sServiceName + @"""" + ")", "ILBO0019", oException.Message);
                 throw new Exception(oException.Message, oException);
-            };
+            }
         }
         #endregion
 
