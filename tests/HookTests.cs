@@ -32,7 +32,7 @@ public class HookTests
         oHook.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref exx);
         Assert.True(oCallOut.Constructor_After_AddViewInfo(ref htContextItems));
         oHook.ResetControls_Start(ref htContextItems);
-        ((IILBO)oHook).ResetControls();
+        oHook.ResetControls();
         oHook.ResetControls_End(ref htContextItems);
         oHook.ResetControls_ErrHdlr(ref htContextItems, ref exx);
         Assert.True(oCallOut.Constructor_End(ref htContextItems));
